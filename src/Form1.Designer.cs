@@ -436,7 +436,7 @@ namespace SMSeedSearch
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(13, 12);
             this.label18.TabIndex = 33;
-            this.label18.Text = "H";
+            this.label18.Text = "A";
             // 
             // ivsBoxH2
             // 

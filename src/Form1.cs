@@ -443,6 +443,8 @@ namespace SMSeedSearch
 
         private void button3_Click(object sender, EventArgs e)
         {
+            this.RefreshSearchInfo();
+            
             // 127 rows minus the 32-unknown limit gives the 95 known bits the message asks for.
             if (this.m_IterationMaxCount < 0)
             {
@@ -450,8 +452,6 @@ namespace SMSeedSearch
                 return;
             }
 
-            this.RefreshSearchInfo();
-            
             //独立なbitの配列作成 未確定bitのインデックスを格納
             List<int> independent = new List<int>();
             for (int i = 0; i < this.m_ListViewData.Length; i++)
@@ -1294,8 +1294,6 @@ namespace SMSeedSearch
                 }
             }
 
-            System.Diagnostics.Process.Start("order.txt");
-           
             int tmp = 0;
             for(int i = 0; i < 4096; i++)
             {
@@ -1306,6 +1304,8 @@ namespace SMSeedSearch
             }
             // Shows how many of the 4096 values are still unmarked.
             this.tsv_kouhoLabel.Text = (4096 - tmp).ToString();
+
+            System.Diagnostics.Process.Start("order.txt");
         }
 
         private void tsv_clearButton_Click(object sender, EventArgs e)
