@@ -85,7 +85,7 @@ namespace SMSeedSearch.Tests
         }
 
         [Fact]
-        public void AbilityFollowsTheParentsAbility()
+        public void AbilityDrawFollowsTheAbilityType()
         {
             for (int steps = 0; steps < 40; steps++)
             {
