@@ -572,37 +572,45 @@ namespace SMSeedSearch
 
         /// <summary>
         /// Accepts 32 hex digits with no separator, or four space-separated hex words. Anything
-        /// else shows a message and returns null. Word 0 is the first eight digits. A string of the
-        /// right shape with non-hex characters throws from Convert.ToUInt32.
+        /// else, or a word that Convert.ToUInt32 cannot read, shows a message and returns null.
+        /// Word 0 is the first eight digits.
         /// </summary>
         private uint[] GetFeatureSeed(string text)
         {            
             uint[] featureSeed = new uint[4];
-            if (text.Length == 32)
+            try
             {
-                for(int i = 0; i < 4; i++)
+                if (text.Length == 32)
                 {
-                    featureSeed[i] = Convert.ToUInt32(text.Substring(i * 8, 8), 16);
-                }
-            }
-            else
-            {
-                string[] texts = text.Split(' ');
-                if (texts.Length == 4)
-                {
-                    if (texts.Length >= 4)
+                    for(int i = 0; i < 4; i++)
                     {
-                        for (int i = 0; i < 4; i++)
-                        {
-                            featureSeed[i] = Convert.ToUInt32(texts[i], 16);
-                        }
+                        featureSeed[i] = Convert.ToUInt32(text.Substring(i * 8, 8), 16);
                     }
                 }
                 else
                 {
-                    MessageBox.Show("固有seedの形式が不正です。\n16進数(0xなし)で32桁もしくは半角スペース区切りで8桁ずつ入力してください。");
-                    return null;
+                    string[] texts = text.Split(' ');
+                    if (texts.Length == 4)
+                    {
+                        if (texts.Length >= 4)
+                        {
+                            for (int i = 0; i < 4; i++)
+                            {
+                                featureSeed[i] = Convert.ToUInt32(texts[i], 16);
+                            }
+                        }
+                    }
+                    else
+                    {
+                        MessageBox.Show("固有seedの形式が不正です。\n16進数(0xなし)で32桁もしくは半角スペース区切りで8桁ずつ入力してください。");
+                        return null;
+                    }
                 }
+            }
+            catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentOutOfRangeException)
+            {
+                MessageBox.Show("固有seedの形式が不正です。\n16進数(0xなし)で32桁もしくは半角スペース区切りで8桁ずつ入力してください。");
+                return null;
             }
             return featureSeed;
         }

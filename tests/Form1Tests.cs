@@ -262,9 +262,13 @@ namespace SMSeedSearch.Tests
         {
             FormHost.Run(form =>
             {
-                FormHost.Find<TextBox>(form, "featureTextBox1").Text = "";
-                Assert.Equal(1, FormHost.Click(form, "listButton"));
-                Assert.False(File.Exists("list.txt"));
+                // Another shape, then the right shapes with a non-hex digit, a word too long and an empty word.
+                foreach (string text in new[] { "", "0123456789abcdefg123456789abcdef", "01234567 89abcdefa 01234567 89abcdef", "01234567 89abcdef 01234567 " })
+                {
+                    FormHost.Find<TextBox>(form, "featureTextBox1").Text = text;
+                    Assert.Equal(1, FormHost.Click(form, "listButton"));
+                    Assert.False(File.Exists("list.txt"));
+                }
             });
         }
     }
