@@ -13,7 +13,7 @@ namespace SMSeedSearch
         /// <summary>
         /// Grid column indices. The order must match the Columns.Add order in InitializeListView.
         /// </summary>
-        private enum X
+        private enum GridColumn
         {
             INDEX,
             IV,
@@ -171,10 +171,10 @@ namespace SMSeedSearch
                 DataGridViewRow row = new DataGridViewRow();
                 row.CreateCells(this.calcTMTStateGridView);
 
-                row.Cells[(int)X.INDEX].Value = i.ToString();
-                row.Cells[(int)X.IV].Value = "";
-                row.Cells[(int)X.PARAM].Value = "";
-                row.Cells[(int)X.SIDE].Value = "";
+                row.Cells[(int)GridColumn.INDEX].Value = i.ToString();
+                row.Cells[(int)GridColumn.IV].Value = "";
+                row.Cells[(int)GridColumn.PARAM].Value = "";
+                row.Cells[(int)GridColumn.SIDE].Value = "";
 
                 this.calcTMTStateGridView.Rows.Add(row);
                 this.m_ListViewData[i] = new BitData();
@@ -187,7 +187,7 @@ namespace SMSeedSearch
             {
                 DataGridViewRow row = this.calcTMTStateGridView.Rows[col];
                 //配偶者から受け取る固体値
-                string ivStr = row.Cells[(int)X.IV].Value.ToString();
+                string ivStr = row.Cells[(int)GridColumn.IV].Value.ToString();
                 // Numbers are taken as IVs. 偶 becomes -2 (even) and 奇 becomes -3 (odd). Anything
                 // else, including an empty cell, becomes -1 (unknown).
                 if (!int.TryParse(ivStr, out this.m_ListViewData[col].m_IV)) {
@@ -205,8 +205,8 @@ namespace SMSeedSearch
                     }
                 }
                 //配偶者から受け取るステータスと先後
-                ParamTryParse(row.Cells[(int)X.PARAM].Value.ToString(), out this.m_ListViewData[col].m_Param);
-                SideTryParse(row.Cells[(int)X.SIDE].Value.ToString(), out this.m_ListViewData[col].m_Side);
+                ParamTryParse(row.Cells[(int)GridColumn.PARAM].Value.ToString(), out this.m_ListViewData[col].m_Param);
+                SideTryParse(row.Cells[(int)GridColumn.SIDE].Value.ToString(), out this.m_ListViewData[col].m_Side);
 
                 this.m_ListViewData[col].SetConstraint();
             }
