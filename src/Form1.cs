@@ -183,32 +183,32 @@ namespace SMSeedSearch
 
         private void RefreshSearchInfo()
         {
-            for (int col = 0; col < 127; col++)
+            for (int i = 0; i < 127; i++)
             {
-                DataGridViewRow row = this.calcTMTStateGridView.Rows[col];
+                DataGridViewRow row = this.calcTMTStateGridView.Rows[i];
                 //配偶者から受け取る固体値
                 string ivStr = row.Cells[(int)GridColumn.IV].Value.ToString();
                 // Numbers are taken as IVs. 偶 becomes -2 (even) and 奇 becomes -3 (odd). Anything
                 // else, including an empty cell, becomes -1 (unknown).
-                if (!int.TryParse(ivStr, out this.m_ListViewData[col].m_IV)) {
+                if (!int.TryParse(ivStr, out this.m_ListViewData[i].m_IV)) {
                     if (ivStr.Equals("偶"))
                     {
-                        this.m_ListViewData[col].m_IV = -2;
+                        this.m_ListViewData[i].m_IV = -2;
                     }
                     else if (ivStr.Equals("奇"))
                     {
-                        this.m_ListViewData[col].m_IV = -3;
+                        this.m_ListViewData[i].m_IV = -3;
                     }
                     else
                     {
-                        this.m_ListViewData[col].m_IV = -1;
+                        this.m_ListViewData[i].m_IV = -1;
                     }
                 }
                 //配偶者から受け取るステータスと先後
-                ParamTryParse(row.Cells[(int)GridColumn.PARAM].Value.ToString(), out this.m_ListViewData[col].m_Param);
-                SideTryParse(row.Cells[(int)GridColumn.SIDE].Value.ToString(), out this.m_ListViewData[col].m_Side);
+                ParamTryParse(row.Cells[(int)GridColumn.PARAM].Value.ToString(), out this.m_ListViewData[i].m_Param);
+                SideTryParse(row.Cells[(int)GridColumn.SIDE].Value.ToString(), out this.m_ListViewData[i].m_Side);
 
-                this.m_ListViewData[col].SetConstraint();
+                this.m_ListViewData[i].SetConstraint();
             }
 
             this.m_KnownBits = 0;
