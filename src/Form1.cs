@@ -1127,7 +1127,7 @@ namespace SMSeedSearch
                     foreach (uint temp in data.psvList)
                     {
                         // Each psv indexes a 4096-entry table, so values must lie in 0..4095.
-                        if (!this.m_PSVChecked[(int)temp])
+                        if (!this.m_PSVChecked[temp])
                         {
                             newPSV++;
                         }
@@ -1182,7 +1182,7 @@ namespace SMSeedSearch
                             int temp_sub = 0;
                             foreach(uint temp in data.psvList)
                             {
-                                if (!this.m_PSVChecked[(int)temp])
+                                if (!this.m_PSVChecked[temp])
                                 {
                                     temp_sub++;
                                 }
@@ -1215,9 +1215,9 @@ namespace SMSeedSearch
 
                     foreach (uint temp in data.psvList)
                     {
-                        if (!this.m_PSVChecked[(int)temp])
+                        if (!this.m_PSVChecked[temp])
                         {
-                            this.m_PSVChecked[(int)temp] = true;
+                            this.m_PSVChecked[temp] = true;
                             newPSV++;
                         }
                     }
